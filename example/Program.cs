@@ -28,6 +28,7 @@ LevelController levelController = new()
     enemies = [new() { spawnInterval = 1 }, new() { spawnInterval = 2, isJumper = true, jumpPathNumber = 1 }],
     enemyPool = new EnemyPoolController { enemyPrefab = enemyPrefab },
     BossEnemy = enemyPrefab,
+    bossPath = new(),
 };
 LevelHandler levelHandler = new() { totalEnemies = 3, WavesIndex = [2, 1], EnemyWaves = [firstWave, secondWave] };
 UIController uiController = new() { killCountText = new(), bossMsg = bossMsg };
@@ -47,4 +48,5 @@ MonoBehaviour.Play(6);
 Console.WriteLine($"Kills: {uiController.killCountText.text}, completed: {missionCompletedPanel.activeSelf}, wave 2: {secondWave.activeSelf}");
 levelController.generateBoss();
 MonoBehaviour.Play(3);
-Console.WriteLine($"Boss warned: {bossMsg.activeSelf}, HP: {MonoBehaviour.FindObjectsOfType<EnemyBase>()[^1].HP}");
+EnemyBase boss = MonoBehaviour.FindObjectsOfType<EnemyBase>()[^1];
+Console.WriteLine($"Boss warned: {bossMsg.activeSelf}, HP: {boss.HP}, on boss path: {boss.mainPath == levelController.bossPath}");

@@ -66,7 +66,7 @@ public class LevelController : MonoBehaviour
         EnemyBase enemyObj = wrr.GetComponent<EnemyBase>();
         enemyObj.HP = 50;
         enemyObj.speed = 2.5f;
-        enemyObj.mainPath = paths[0];
+        enemyObj.mainPath = bossPath;
         enemyObj.movementType = Enemy.MovementType.walk;
         enemyObj.isJumper = false;
         wrr.SetActive(true);
