@@ -61,7 +61,6 @@ public class LevelController : MonoBehaviour
 
     void genBoss()
     {
-        PathManager jumpPath = null;
         GameObject wrr = Instantiate(BossEnemy);
         EnemyBase enemyObj = wrr.GetComponent<EnemyBase>();
         enemyObj.HP = 50;
