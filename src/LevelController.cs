@@ -61,13 +61,13 @@ public class LevelController : MonoBehaviour
 
     void genBoss()
     {
-        GameObject wrr = Instantiate(BossEnemy);
-        EnemyBase enemyObj = wrr.GetComponent<EnemyBase>();
+        GameObject boss = Instantiate(BossEnemy);
+        EnemyBase enemyObj = boss.GetComponent<EnemyBase>();
         enemyObj.HP = 50;
         enemyObj.speed = 2.5f;
         enemyObj.mainPath = bossPath;
         enemyObj.movementType = Enemy.MovementType.walk;
         enemyObj.isJumper = false;
-        wrr.SetActive(true);
+        boss.SetActive(true);
     }
 }
